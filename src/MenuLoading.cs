@@ -10,7 +10,7 @@ public class MenuLoading: MonoBehaviour {
     public GUIStyle Style;
 
     private bool downloaded;
-    private bool ShowLoad;
+    public bool ShowLoad;
 
     private void Awake() {
         if(Instance == null) {
